@@ -14,7 +14,7 @@ public class FuelScript : actionManager
         // keeps whatever value it last held.
         if (countPlaythroughs <= fuelTotal)
         {
-            fuelUsed = countPlaythroughs - countPlaythroughs * 2;
+            fuelUsed = countPlaythroughs;
         }
         if(fuelUsed >= fuelTotal)
         {

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -43,6 +46,29 @@ public class ScriptTests
     }
 
     [Fact]
+    public void FuelEndsTheStoryWhenPlaythroughsReachFuelTotal()
+    {
+        var log = new StringWriter();
+        Console.SetOut(log);
+        var fuel = new FuelScript { countPlaythroughs = 3 };
+        Awake(fuel);
+        Assert.Equal(3, fuel.fuelUsed);
+        Assert.Equal("", log.ToString());
+
+        fuel.countPlaythroughs = 5;
+        Awake(fuel);
+        Assert.Equal(5, fuel.fuelUsed);
+        Assert.Equal("The End: the story is over.\nEnd Text Triggered by Fuel Script\n", log.ToString());
+
+        // Past fuelTotal the guard keeps the last fuelUsed, and the story ends again.
+        log.GetStringBuilder().Clear();
+        fuel.countPlaythroughs = 8;
+        Awake(fuel);
+        Assert.Equal(5, fuel.fuelUsed);
+        Assert.Contains("End Text Triggered by Fuel Script", log.ToString());
+    }
+
+    [Fact]
     public void SetupTakesGridCellAndWorldPosition()
     {
         var loc = new Loc();
@@ -51,4 +77,9 @@ public class ScriptTests
         Assert.Equal(new Vector3(1.5f, 0, -4), loc.transform.position);
     }
 
+    // Sends Awake as the engine does: it is private to the script.
+    static void Awake(FuelScript fuel)
+    {
+        typeof(FuelScript).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fuel, null);
+    }
 }
